@@ -1,0 +1,165 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+namespace VelsaVia {
+    public partial class Form1 {
+        private void NewToolStripMenuItem_Click(object sender, EventArgs e) {
+            DialogResult answer = SaveFileDialog1.ShowDialog();
+            if (answer == DialogResult.OK) {
+                string fileAddress = SaveFileDialog1.FileName;
+                // SaveFile with only a path writes RTF, so the .txt file holds RTF markup.
+                RichTextBox1.SaveFile(fileAddress);
+            }
+            // The text is cleared even when the save dialog is cancelled, so cancelling discards
+            // the current text.
+            RichTextBox1.Clear();
+        }
+
+        private void OpenToolStripMenuItem_Click(object sender, EventArgs e) {
+            DialogResult answer = OpenFileDialog1.ShowDialog();
+            if (answer == DialogResult.OK) {
+                string fileAddress = OpenFileDialog1.FileName;
+                // LoadFile with only a path reads the file as RTF. Plain text that is not RTF
+                // makes it throw, even though the filter offers .txt.
+                RichTextBox1.LoadFile(fileAddress);
+            }
+        }
+
+        private void SaveToolStripMenuItem_Click(object sender, EventArgs e) {
+            DialogResult answer = SaveFileDialog1.ShowDialog();
+            if (answer == DialogResult.OK) {
+                string fileAddress = SaveFileDialog1.FileName;
+                RichTextBox1.SaveFile(fileAddress);
+            }
+        }
+
+        private void CutToolStripMenuItem_Click(object sender, EventArgs e) {
+            RichTextBox1.Cut();
+        }
+
+        private void CopyToolStripMenuItem_Click(object sender, EventArgs e) {
+            RichTextBox1.Copy();
+        }
+
+        private void PasteToolStripMenuItem_Click(object sender, EventArgs e) {
+            RichTextBox1.Paste();
+        }
+
+        private void UndoToolStripMenuItem_Click(object sender, EventArgs e) {
+            RichTextBox1.Undo();
+        }
+
+        private void RedoToolStripMenuItem_Click(object sender, EventArgs e) {
+            RichTextBox1.Redo();
+        }
+
+        private void SelectAllToolStripMenuItem_Click(object sender, EventArgs e) {
+            RichTextBox1.SelectAll();
+        }
+
+        private void AllTextToolStripMenuItem_Click(object sender, EventArgs e) {
+            // The dialog result is ignored. On Cancel the dialog's previous font is applied again.
+            FontDialog1.ShowDialog();
+            RichTextBox1.Font = FontDialog1.Font;
+        }
+
+        private void SelectedTextToolStripMenuItem_Click(object sender, EventArgs e) {
+            FontDialog1.ShowDialog();
+            RichTextBox1.SelectionFont = FontDialog1.Font;
+        }
+
+        private void BackColorToolStripMenuItem_Click(object sender, EventArgs e) {
+            // On Cancel the dialog's last colour is applied again.
+            ColorDialog1.ShowDialog();
+            RichTextBox1.BackColor = ColorDialog1.Color;
+        }
+
+        private void ForeColorToolStripMenuItem_Click(object sender, EventArgs e) {
+            ColorDialog1.ShowDialog();
+            RichTextBox1.ForeColor = ColorDialog1.Color;
+        }
+
+        private void SelectToolStripMenuItem_Click(object sender, EventArgs e) {
+            ColorDialog1.ShowDialog();
+            RichTextBox1.SelectionBackColor = ColorDialog1.Color;
+        }
+
+        private void SelectionForeColorToolStripMenuItem_Click(object sender, EventArgs e) {
+            ColorDialog1.ShowDialog();
+            RichTextBox1.SelectionColor = ColorDialog1.Color;
+        }
+
+        private void AllTextToolStripMenuItem1_Click(object sender, EventArgs e) {
+            // Needs the SAPI voice class registered on the machine. Otherwise CreateObject throws
+            // and speech is unavailable.
+            object voice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
+            RichTextBox textBox = RichTextBox1;
+            object[] arguments = new object[] { textBox.Text };
+            bool[] copyBack = new bool[] { true };
+            // Late-bound COM call, so a wrong method name or argument type fails only at run time.
+            // The copy-back flag lets Speak write its argument back.
+            NewLateBinding.LateCall(voice, null, "Speak", arguments, null, null, copyBack, true);
+            if (copyBack[0]) {
+                // If the argument is flagged as changed, the returned value is converted to string
+                // and replaces the whole text of the box.
+                textBox.Text = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(arguments[0]), typeof(string));
+            }
+        }
+
+        private void SelectedTextToolStripMenuItem1_Click(object sender, EventArgs e) {
+            object voice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
+            RichTextBox textBox = RichTextBox1;
+            object[] arguments = new object[] { textBox.SelectedText };
+            bool[] copyBack = new bool[] { true };
+            NewLateBinding.LateCall(voice, null, "Speak", arguments, null, null, copyBack, true);
+            if (copyBack[0]) {
+                // Only the selection is replaced. With an empty selection the spoken and
+                // written-back text is empty.
+                textBox.SelectedText = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(arguments[0]), typeof(string));
+            }
+        }
+
+        private void Form1_Resize(object sender, EventArgs e) {
+            // The box follows the form size, leaving room for the borders and the menu. For
+            // example, an 820 by 410 form gives a box 803 wide and 330 high.
+            RichTextBox1.Width = checked(this.Width - 17);
+            RichTextBox1.Height = checked(this.Height - 80);
+        }
+
+        private void NotepadToolStripMenuItem_Click(object sender, EventArgs e) {
+            // Shows the shared default instance without blocking, so repeated clicks reuse one
+            // window.
+            VelsaVia.My.MyProject.Forms.AboutNotepad.Show();
+        }
+
+        private void DeveloperToolStripMenuItem_Click(object sender, EventArgs e) {
+            VelsaVia.My.MyProject.Forms.AboutDeveloper.Show();
+        }
+
+        private void SearchToolStripMenuItem_Click(object sender, EventArgs e) {
+            VelsaVia.My.MyProject.Forms.Find.Show();
+        }
+
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e) {
+            Application.Exit();
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e) {
+            // Closing always offers to save. Cancelling the dialog still lets the form close,
+            // because e.Cancel is never set.
+            DialogResult answer = SaveFileDialog1.ShowDialog();
+            if (answer == DialogResult.OK) {
+                string fileAddress = SaveFileDialog1.FileName;
+                RichTextBox1.SaveFile(fileAddress);
+            }
+        }
+
+        private void GiveFeedBackReportErrorToolStripMenuItem_Click(object sender, EventArgs e) {
+            // Opens the address with the shell's default handler, usually the browser.
+            Process.Start("http://feedback.example/notepad");
+        }
+    }
+}
