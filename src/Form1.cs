@@ -10,8 +10,8 @@ namespace VelsaVia {
             DialogResult answer = SaveFileDialog1.ShowDialog();
             if (answer == DialogResult.OK) {
                 string fileAddress = SaveFileDialog1.FileName;
-                // SaveFile with only a path writes RTF, so the .txt file holds RTF markup.
-                RichTextBox1.SaveFile(fileAddress);
+                // SaveFile writes RTF, so the .txt file holds RTF markup.
+                RichTextBox1.SaveFile(fileAddress, RichTextBoxStreamType.RichText);
             }
             // The text is cleared even when the save dialog is cancelled, so cancelling discards
             // the current text.
@@ -32,7 +32,7 @@ namespace VelsaVia {
             DialogResult answer = SaveFileDialog1.ShowDialog();
             if (answer == DialogResult.OK) {
                 string fileAddress = SaveFileDialog1.FileName;
-                RichTextBox1.SaveFile(fileAddress);
+                RichTextBox1.SaveFile(fileAddress, RichTextBoxStreamType.RichText);
             }
         }
 
@@ -153,7 +153,7 @@ namespace VelsaVia {
             DialogResult answer = SaveFileDialog1.ShowDialog();
             if (answer == DialogResult.OK) {
                 string fileAddress = SaveFileDialog1.FileName;
-                RichTextBox1.SaveFile(fileAddress);
+                RichTextBox1.SaveFile(fileAddress, RichTextBoxStreamType.RichText);
             }
         }
 

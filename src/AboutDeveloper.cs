@@ -1,0 +1,4 @@
+namespace VelsaVia {
+    public partial class AboutDeveloper {
+    }
+}
