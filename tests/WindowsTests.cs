@@ -1,4 +1,3 @@
-using System.IO;
 using VelsaVia.My;
 using Xunit;
 
