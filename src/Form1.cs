@@ -2,6 +2,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace VelsaVia {
@@ -12,19 +13,16 @@ namespace VelsaVia {
                 string fileAddress = SaveFileDialog1.FileName;
                 // SaveFile writes RTF, so the .txt file holds RTF markup.
                 RichTextBox1.SaveFile(fileAddress, RichTextBoxStreamType.RichText);
+                RichTextBox1.Clear();
             }
-            // The text is cleared even when the save dialog is cancelled, so cancelling discards
-            // the current text.
-            RichTextBox1.Clear();
         }
 
         private void OpenToolStripMenuItem_Click(object sender, EventArgs e) {
             DialogResult answer = OpenFileDialog1.ShowDialog();
             if (answer == DialogResult.OK) {
                 string fileAddress = OpenFileDialog1.FileName;
-                // LoadFile with only a path reads the file as RTF. Plain text that is not RTF
-                // makes it throw, even though the filter offers .txt.
-                RichTextBox1.LoadFile(fileAddress);
+                // A file that does not start as RTF is read as plain text, as the .txt filter offers.
+                RichTextBox1.LoadFile(fileAddress, File.ReadAllText(fileAddress).StartsWith(@"{\rtf", StringComparison.Ordinal) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
             }
         }
 
@@ -61,35 +59,39 @@ namespace VelsaVia {
         }
 
         private void AllTextToolStripMenuItem_Click(object sender, EventArgs e) {
-            // The dialog result is ignored. On Cancel the dialog's previous font is applied again.
-            FontDialog1.ShowDialog();
-            RichTextBox1.Font = FontDialog1.Font;
+            if (FontDialog1.ShowDialog() == DialogResult.OK) {
+                RichTextBox1.Font = FontDialog1.Font;
+            }
         }
 
         private void SelectedTextToolStripMenuItem_Click(object sender, EventArgs e) {
-            FontDialog1.ShowDialog();
-            RichTextBox1.SelectionFont = FontDialog1.Font;
+            if (FontDialog1.ShowDialog() == DialogResult.OK) {
+                RichTextBox1.SelectionFont = FontDialog1.Font;
+            }
         }
 
         private void BackColorToolStripMenuItem_Click(object sender, EventArgs e) {
-            // On Cancel the dialog's last colour is applied again.
-            ColorDialog1.ShowDialog();
-            RichTextBox1.BackColor = ColorDialog1.Color;
+            if (ColorDialog1.ShowDialog() == DialogResult.OK) {
+                RichTextBox1.BackColor = ColorDialog1.Color;
+            }
         }
 
         private void ForeColorToolStripMenuItem_Click(object sender, EventArgs e) {
-            ColorDialog1.ShowDialog();
-            RichTextBox1.ForeColor = ColorDialog1.Color;
+            if (ColorDialog1.ShowDialog() == DialogResult.OK) {
+                RichTextBox1.ForeColor = ColorDialog1.Color;
+            }
         }
 
         private void SelectToolStripMenuItem_Click(object sender, EventArgs e) {
-            ColorDialog1.ShowDialog();
-            RichTextBox1.SelectionBackColor = ColorDialog1.Color;
+            if (ColorDialog1.ShowDialog() == DialogResult.OK) {
+                RichTextBox1.SelectionBackColor = ColorDialog1.Color;
+            }
         }
 
         private void SelectionForeColorToolStripMenuItem_Click(object sender, EventArgs e) {
-            ColorDialog1.ShowDialog();
-            RichTextBox1.SelectionColor = ColorDialog1.Color;
+            if (ColorDialog1.ShowDialog() == DialogResult.OK) {
+                RichTextBox1.SelectionColor = ColorDialog1.Color;
+            }
         }
 
         private void AllTextToolStripMenuItem1_Click(object sender, EventArgs e) {

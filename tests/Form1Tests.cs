@@ -16,6 +16,10 @@ namespace VelsaVia.Tests {
                 Ui.Answer("Open", path);
                 form.OpenToolStripMenuItem.PerformClick();
                 Assert.Equal("first line\nsecond line", form.RichTextBox1.Text.TrimEnd('\n'));
+                File.WriteAllText(path, "plain line\nnext line");
+                Ui.Answer("Open", path);
+                form.OpenToolStripMenuItem.PerformClick();
+                Assert.Equal("plain line\nnext line", form.RichTextBox1.Text.TrimEnd('\n'));
             });
         }
 
@@ -28,6 +32,10 @@ namespace VelsaVia.Tests {
                 form.NewToolStripMenuItem.PerformClick();
                 Assert.Contains("draft", File.ReadAllText(path));
                 Assert.Equal("", form.RichTextBox1.Text);
+                form.RichTextBox1.Text = "kept";
+                Ui.Answer("Cancel");
+                form.NewToolStripMenuItem.PerformClick();
+                Assert.Equal("kept", form.RichTextBox1.Text);
             });
         }
 
