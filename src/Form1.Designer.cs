@@ -28,7 +28,7 @@ namespace VelsaVia {
             this.OpenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SaveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.EToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.EditToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.CutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.CopyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -69,7 +69,7 @@ namespace VelsaVia {
             //
             this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.FileToolStripMenuItem,
-			this.EToolStripMenuItem,
+			this.EditToolStripMenuItem,
 			this.FontToolStripMenuItem,
 			this.ColorToolStripMenuItem,
 			this.FindToolStripMenuItem,
@@ -116,9 +116,9 @@ namespace VelsaVia {
             this.ExitToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.X | System.Windows.Forms.Keys.Alt;
             this.ExitToolStripMenuItem.Size = new System.Drawing.Size(146, 22);
             this.ExitToolStripMenuItem.Text = "Exit";
-            //EToolStripMenuItem
+            //EditToolStripMenuItem
             //
-            this.EToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.EditToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.CutToolStripMenuItem,
 			this.CopyToolStripMenuItem,
 			this.PasteToolStripMenuItem,
@@ -126,9 +126,9 @@ namespace VelsaVia {
 			this.RedoToolStripMenuItem,
 			this.SelectAllToolStripMenuItem
 		});
-            this.EToolStripMenuItem.Name = "EToolStripMenuItem";
-            this.EToolStripMenuItem.Size = new System.Drawing.Size(39, 20);
-            this.EToolStripMenuItem.Text = "Edit";
+            this.EditToolStripMenuItem.Name = "EditToolStripMenuItem";
+            this.EditToolStripMenuItem.Size = new System.Drawing.Size(39, 20);
+            this.EditToolStripMenuItem.Text = "Edit";
             //CutToolStripMenuItem
             //
             this.CutToolStripMenuItem.Name = "CutToolStripMenuItem";
@@ -329,11 +329,11 @@ namespace VelsaVia {
             set { _FileToolStripMenuItem = value; }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _EToolStripMenuItem;
-        internal virtual System.Windows.Forms.ToolStripMenuItem EToolStripMenuItem {
-            get { return _EToolStripMenuItem; }
+        private System.Windows.Forms.ToolStripMenuItem _EditToolStripMenuItem;
+        internal virtual System.Windows.Forms.ToolStripMenuItem EditToolStripMenuItem {
+            get { return _EditToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _EToolStripMenuItem = value; }
+            set { _EditToolStripMenuItem = value; }
         }
 
         private System.Windows.Forms.ToolStripMenuItem _NewToolStripMenuItem;
