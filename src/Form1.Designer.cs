@@ -43,12 +43,12 @@ namespace VelsaVia {
             this.ForeColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SelectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SelectionForeColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.FindToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SpeakToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AllTextToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.SelectedTextToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FindToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SearchToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.SpeakToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DeveloperToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.NotepadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.OpenFileDialog1 = new System.Windows.Forms.OpenFileDialog();
@@ -72,9 +72,9 @@ namespace VelsaVia {
 			this.EditToolStripMenuItem,
 			this.FontToolStripMenuItem,
 			this.ColorToolStripMenuItem,
+			this.SpeakToolStripMenuItem,
 			this.FindToolStripMenuItem,
-			this.HelpToolStripMenuItem,
-			this.SpeakToolStripMenuItem
+			this.AboutToolStripMenuItem
 		});
             this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
             this.MenuStrip1.Name = "MenuStrip1";
@@ -215,15 +215,15 @@ namespace VelsaVia {
             this.SelectionForeColorToolStripMenuItem.Name = "SelectionForeColorToolStripMenuItem";
             this.SelectionForeColorToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.SelectionForeColorToolStripMenuItem.Text = "Selection Fore color";
-            //FindToolStripMenuItem
+            //SpeakToolStripMenuItem
             //
-            this.FindToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.SpeakToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.AllTextToolStripMenuItem1,
 			this.SelectedTextToolStripMenuItem1
 		});
-            this.FindToolStripMenuItem.Name = "FindToolStripMenuItem";
-            this.FindToolStripMenuItem.Size = new System.Drawing.Size(50, 20);
-            this.FindToolStripMenuItem.Text = "Speak";
+            this.SpeakToolStripMenuItem.Name = "SpeakToolStripMenuItem";
+            this.SpeakToolStripMenuItem.Size = new System.Drawing.Size(50, 20);
+            this.SpeakToolStripMenuItem.Text = "Speak";
             //AllTextToolStripMenuItem1
             //
             this.AllTextToolStripMenuItem1.Name = "AllTextToolStripMenuItem1";
@@ -234,27 +234,27 @@ namespace VelsaVia {
             this.SelectedTextToolStripMenuItem1.Name = "SelectedTextToolStripMenuItem1";
             this.SelectedTextToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
             this.SelectedTextToolStripMenuItem1.Text = "Selected Text";
-            //HelpToolStripMenuItem
+            //FindToolStripMenuItem
             //
-            this.HelpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.SearchToolStripMenuItem });
-            this.HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
-            this.HelpToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
-            this.HelpToolStripMenuItem.Text = "Find";
+            this.FindToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.SearchToolStripMenuItem });
+            this.FindToolStripMenuItem.Name = "FindToolStripMenuItem";
+            this.FindToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
+            this.FindToolStripMenuItem.Text = "Find";
             //SearchToolStripMenuItem
             //
             this.SearchToolStripMenuItem.Name = "SearchToolStripMenuItem";
             this.SearchToolStripMenuItem.Size = new System.Drawing.Size(109, 22);
             this.SearchToolStripMenuItem.Text = "Search";
-            //SpeakToolStripMenuItem
+            //AboutToolStripMenuItem
             //
-            this.SpeakToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.AboutToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.DeveloperToolStripMenuItem,
 			this.NotepadToolStripMenuItem,
 			this.GiveFeedBackReportErrorToolStripMenuItem
 		});
-            this.SpeakToolStripMenuItem.Name = "SpeakToolStripMenuItem";
-            this.SpeakToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
-            this.SpeakToolStripMenuItem.Text = "About";
+            this.AboutToolStripMenuItem.Name = "AboutToolStripMenuItem";
+            this.AboutToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
+            this.AboutToolStripMenuItem.Text = "About";
             //DeveloperToolStripMenuItem
             //
             this.DeveloperToolStripMenuItem.Name = "DeveloperToolStripMenuItem";
@@ -398,6 +398,13 @@ namespace VelsaVia {
             set { _ColorToolStripMenuItem = value; }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _SpeakToolStripMenuItem;
+        internal virtual System.Windows.Forms.ToolStripMenuItem SpeakToolStripMenuItem {
+            get { return _SpeakToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _SpeakToolStripMenuItem = value; }
+        }
+
         private System.Windows.Forms.ToolStripMenuItem _FindToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem FindToolStripMenuItem {
             get { return _FindToolStripMenuItem; }
@@ -405,18 +412,11 @@ namespace VelsaVia {
             set { _FindToolStripMenuItem = value; }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _HelpToolStripMenuItem;
-        internal virtual System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem {
-            get { return _HelpToolStripMenuItem; }
+        private System.Windows.Forms.ToolStripMenuItem _AboutToolStripMenuItem;
+        internal virtual System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem {
+            get { return _AboutToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _HelpToolStripMenuItem = value; }
-        }
-
-        private System.Windows.Forms.ToolStripMenuItem _SpeakToolStripMenuItem;
-        internal virtual System.Windows.Forms.ToolStripMenuItem SpeakToolStripMenuItem {
-            get { return _SpeakToolStripMenuItem; }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _SpeakToolStripMenuItem = value; }
+            set { _AboutToolStripMenuItem = value; }
         }
 
         private System.Windows.Forms.ToolStripMenuItem _CutToolStripMenuItem;
