@@ -41,7 +41,7 @@ namespace VelsaVia {
             this.ColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BackColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ForeColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.SelectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SelectionBackColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SelectionForeColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SpeakToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AllTextToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -189,7 +189,7 @@ namespace VelsaVia {
             this.ColorToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.BackColorToolStripMenuItem,
 			this.ForeColorToolStripMenuItem,
-			this.SelectToolStripMenuItem,
+			this.SelectionBackColorToolStripMenuItem,
 			this.SelectionForeColorToolStripMenuItem
 		});
             this.ColorToolStripMenuItem.Name = "ColorToolStripMenuItem";
@@ -205,11 +205,11 @@ namespace VelsaVia {
             this.ForeColorToolStripMenuItem.Name = "ForeColorToolStripMenuItem";
             this.ForeColorToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.ForeColorToolStripMenuItem.Text = "Fore color";
-            //SelectToolStripMenuItem
+            //SelectionBackColorToolStripMenuItem
             //
-            this.SelectToolStripMenuItem.Name = "SelectToolStripMenuItem";
-            this.SelectToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.SelectToolStripMenuItem.Text = "Selection Back color";
+            this.SelectionBackColorToolStripMenuItem.Name = "SelectionBackColorToolStripMenuItem";
+            this.SelectionBackColorToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.SelectionBackColorToolStripMenuItem.Text = "Selection Back color";
             //SelectionForeColorToolStripMenuItem
             //
             this.SelectionForeColorToolStripMenuItem.Name = "SelectionForeColorToolStripMenuItem";
@@ -579,18 +579,18 @@ namespace VelsaVia {
             }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _SelectToolStripMenuItem;
-        internal virtual System.Windows.Forms.ToolStripMenuItem SelectToolStripMenuItem {
-            get { return _SelectToolStripMenuItem; }
+        private System.Windows.Forms.ToolStripMenuItem _SelectionBackColorToolStripMenuItem;
+        internal virtual System.Windows.Forms.ToolStripMenuItem SelectionBackColorToolStripMenuItem {
+            get { return _SelectionBackColorToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = this.SelectToolStripMenuItem_Click;
-                if (_SelectToolStripMenuItem != null) {
-                    _SelectToolStripMenuItem.Click -= eventHandler;
+                EventHandler eventHandler = this.SelectionBackColorToolStripMenuItem_Click;
+                if (_SelectionBackColorToolStripMenuItem != null) {
+                    _SelectionBackColorToolStripMenuItem.Click -= eventHandler;
                 }
-                _SelectToolStripMenuItem = value;
-                if (_SelectToolStripMenuItem != null) {
-                    _SelectToolStripMenuItem.Click += eventHandler;
+                _SelectionBackColorToolStripMenuItem = value;
+                if (_SelectionBackColorToolStripMenuItem != null) {
+                    _SelectionBackColorToolStripMenuItem.Click += eventHandler;
                 }
             }
         }

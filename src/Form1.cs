@@ -82,7 +82,7 @@ namespace VelsaVia {
             }
         }
 
-        private void SelectToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void SelectionBackColorToolStripMenuItem_Click(object sender, EventArgs e) {
             if (ColorDialog1.ShowDialog() == DialogResult.OK) {
                 RichTextBox1.SelectionBackColor = ColorDialog1.Color;
             }

@@ -134,7 +134,7 @@ namespace VelsaVia.Tests {
                 form.ForeColorToolStripMenuItem.PerformClick();
                 form.ColorDialog1.Color = Color.Yellow;
                 Ui.Answer("OK");
-                form.SelectToolStripMenuItem.PerformClick();
+                form.SelectionBackColorToolStripMenuItem.PerformClick();
                 form.ColorDialog1.Color = Color.Green;
                 Ui.Answer("OK");
                 form.SelectionForeColorToolStripMenuItem.PerformClick();
