@@ -44,8 +44,8 @@ namespace VelsaVia {
             this.SelectionBackColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SelectionForeColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SpeakToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.AllTextToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.SelectedTextToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.SpeakAllTextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SpeakSelectedTextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FindToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SearchToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -218,22 +218,22 @@ namespace VelsaVia {
             //SpeakToolStripMenuItem
             //
             this.SpeakToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.AllTextToolStripMenuItem1,
-			this.SelectedTextToolStripMenuItem1
+			this.SpeakAllTextToolStripMenuItem,
+			this.SpeakSelectedTextToolStripMenuItem
 		});
             this.SpeakToolStripMenuItem.Name = "SpeakToolStripMenuItem";
             this.SpeakToolStripMenuItem.Size = new System.Drawing.Size(50, 20);
             this.SpeakToolStripMenuItem.Text = "Speak";
-            //AllTextToolStripMenuItem1
+            //SpeakAllTextToolStripMenuItem
             //
-            this.AllTextToolStripMenuItem1.Name = "AllTextToolStripMenuItem1";
-            this.AllTextToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
-            this.AllTextToolStripMenuItem1.Text = "All Text";
-            //SelectedTextToolStripMenuItem1
+            this.SpeakAllTextToolStripMenuItem.Name = "SpeakAllTextToolStripMenuItem";
+            this.SpeakAllTextToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
+            this.SpeakAllTextToolStripMenuItem.Text = "All Text";
+            //SpeakSelectedTextToolStripMenuItem
             //
-            this.SelectedTextToolStripMenuItem1.Name = "SelectedTextToolStripMenuItem1";
-            this.SelectedTextToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
-            this.SelectedTextToolStripMenuItem1.Text = "Selected Text";
+            this.SpeakSelectedTextToolStripMenuItem.Name = "SpeakSelectedTextToolStripMenuItem";
+            this.SpeakSelectedTextToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
+            this.SpeakSelectedTextToolStripMenuItem.Text = "Selected Text";
             //FindToolStripMenuItem
             //
             this.FindToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.SearchToolStripMenuItem });
@@ -611,34 +611,34 @@ namespace VelsaVia {
             }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _AllTextToolStripMenuItem1;
-        internal virtual System.Windows.Forms.ToolStripMenuItem AllTextToolStripMenuItem1 {
-            get { return _AllTextToolStripMenuItem1; }
+        private System.Windows.Forms.ToolStripMenuItem _SpeakAllTextToolStripMenuItem;
+        internal virtual System.Windows.Forms.ToolStripMenuItem SpeakAllTextToolStripMenuItem {
+            get { return _SpeakAllTextToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = this.AllTextToolStripMenuItem1_Click;
-                if (_AllTextToolStripMenuItem1 != null) {
-                    _AllTextToolStripMenuItem1.Click -= eventHandler;
+                EventHandler eventHandler = this.SpeakAllTextToolStripMenuItem_Click;
+                if (_SpeakAllTextToolStripMenuItem != null) {
+                    _SpeakAllTextToolStripMenuItem.Click -= eventHandler;
                 }
-                _AllTextToolStripMenuItem1 = value;
-                if (_AllTextToolStripMenuItem1 != null) {
-                    _AllTextToolStripMenuItem1.Click += eventHandler;
+                _SpeakAllTextToolStripMenuItem = value;
+                if (_SpeakAllTextToolStripMenuItem != null) {
+                    _SpeakAllTextToolStripMenuItem.Click += eventHandler;
                 }
             }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _SelectedTextToolStripMenuItem1;
-        internal virtual System.Windows.Forms.ToolStripMenuItem SelectedTextToolStripMenuItem1 {
-            get { return _SelectedTextToolStripMenuItem1; }
+        private System.Windows.Forms.ToolStripMenuItem _SpeakSelectedTextToolStripMenuItem;
+        internal virtual System.Windows.Forms.ToolStripMenuItem SpeakSelectedTextToolStripMenuItem {
+            get { return _SpeakSelectedTextToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = this.SelectedTextToolStripMenuItem1_Click;
-                if (_SelectedTextToolStripMenuItem1 != null) {
-                    _SelectedTextToolStripMenuItem1.Click -= eventHandler;
+                EventHandler eventHandler = this.SpeakSelectedTextToolStripMenuItem_Click;
+                if (_SpeakSelectedTextToolStripMenuItem != null) {
+                    _SpeakSelectedTextToolStripMenuItem.Click -= eventHandler;
                 }
-                _SelectedTextToolStripMenuItem1 = value;
-                if (_SelectedTextToolStripMenuItem1 != null) {
-                    _SelectedTextToolStripMenuItem1.Click += eventHandler;
+                _SpeakSelectedTextToolStripMenuItem = value;
+                if (_SpeakSelectedTextToolStripMenuItem != null) {
+                    _SpeakSelectedTextToolStripMenuItem.Click += eventHandler;
                 }
             }
         }

@@ -94,7 +94,7 @@ namespace VelsaVia {
             }
         }
 
-        private void AllTextToolStripMenuItem1_Click(object sender, EventArgs e) {
+        private void SpeakAllTextToolStripMenuItem_Click(object sender, EventArgs e) {
             // Needs the SAPI voice class registered on the machine. Otherwise CreateObject throws
             // and speech is unavailable.
             object voice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
@@ -111,7 +111,7 @@ namespace VelsaVia {
             }
         }
 
-        private void SelectedTextToolStripMenuItem1_Click(object sender, EventArgs e) {
+        private void SpeakSelectedTextToolStripMenuItem_Click(object sender, EventArgs e) {
             object voice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
             RichTextBox textBox = RichTextBox1;
             object[] arguments = new object[] { textBox.SelectedText };

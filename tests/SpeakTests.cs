@@ -20,7 +20,7 @@ namespace VelsaVia.Tests {
         public void AllTextSpeaksTheWholeBox() {
             Ui.Run(form => {
                 form.RichTextBox1.Text = "hello world";
-                Assert.Equal("hello world" + Environment.NewLine, Spoken(form.AllTextToolStripMenuItem1.PerformClick));
+                Assert.Equal("hello world" + Environment.NewLine, Spoken(form.SpeakAllTextToolStripMenuItem.PerformClick));
                 Assert.Equal("hello world", form.RichTextBox1.Text);
             });
         }
@@ -30,7 +30,7 @@ namespace VelsaVia.Tests {
             Ui.Run(form => {
                 form.RichTextBox1.Text = "hello world";
                 form.RichTextBox1.Select(6, 5);
-                Assert.Equal("world" + Environment.NewLine, Spoken(form.SelectedTextToolStripMenuItem1.PerformClick));
+                Assert.Equal("world" + Environment.NewLine, Spoken(form.SpeakSelectedTextToolStripMenuItem.PerformClick));
                 Assert.Equal("hello world", form.RichTextBox1.Text);
             });
         }
