@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace VelsaVia {
     public partial class Form1 {
@@ -97,9 +96,8 @@ namespace VelsaVia {
         private void SpeakAllTextToolStripMenuItem_Click(object sender, EventArgs e) {
             // Needs the SAPI voice class registered on the machine. Otherwise CreateObject throws
             // and speech is unavailable.
-            object voice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
-            RichTextBox textBox = RichTextBox1;
-            object[] arguments = new object[] { textBox.Text };
+            object voice = Interaction.CreateObject("sapi.spvoice", "");
+            object[] arguments = new object[] { RichTextBox1.Text };
             bool[] copyBack = new bool[] { true };
             // Late-bound COM call, so a wrong method name or argument type fails only at run time.
             // The copy-back flag lets Speak write its argument back.
@@ -107,20 +105,19 @@ namespace VelsaVia {
             if (copyBack[0]) {
                 // If the argument is flagged as changed, the returned value is converted to string
                 // and replaces the whole text of the box.
-                textBox.Text = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(arguments[0]), typeof(string));
+                RichTextBox1.Text = (string)Conversions.ChangeType(arguments[0], typeof(string));
             }
         }
 
         private void SpeakSelectedTextToolStripMenuItem_Click(object sender, EventArgs e) {
-            object voice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
-            RichTextBox textBox = RichTextBox1;
-            object[] arguments = new object[] { textBox.SelectedText };
+            object voice = Interaction.CreateObject("sapi.spvoice", "");
+            object[] arguments = new object[] { RichTextBox1.SelectedText };
             bool[] copyBack = new bool[] { true };
             NewLateBinding.LateCall(voice, null, "Speak", arguments, null, null, copyBack, true);
             if (copyBack[0]) {
                 // Only the selection is replaced. With an empty selection the spoken and
                 // written-back text is empty.
-                textBox.SelectedText = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(arguments[0]), typeof(string));
+                RichTextBox1.SelectedText = (string)Conversions.ChangeType(arguments[0], typeof(string));
             }
         }
 
