@@ -124,8 +124,8 @@ namespace VelsaVia {
         private void Form1_Resize(object sender, EventArgs e) {
             // The box follows the form size, leaving room for the borders and the menu. For
             // example, an 820 by 410 form gives a box 803 wide and 330 high.
-            RichTextBox1.Width = checked(this.Width - 17);
-            RichTextBox1.Height = checked(this.Height - 80);
+            RichTextBox1.Width = this.Width - 17;
+            RichTextBox1.Height = this.Height - 80;
         }
 
         private void NotepadToolStripMenuItem_Click(object sender, EventArgs e) {
