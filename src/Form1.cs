@@ -131,15 +131,15 @@ namespace VelsaVia {
         private void NotepadToolStripMenuItem_Click(object sender, EventArgs e) {
             // Shows the shared default instance without blocking, so repeated clicks reuse one
             // window.
-            VelsaVia.My.MyProject.Forms.AboutNotepad.Show();
+            My.MyProject.Forms.AboutNotepad.Show();
         }
 
         private void DeveloperToolStripMenuItem_Click(object sender, EventArgs e) {
-            VelsaVia.My.MyProject.Forms.AboutDeveloper.Show();
+            My.MyProject.Forms.AboutDeveloper.Show();
         }
 
         private void SearchToolStripMenuItem_Click(object sender, EventArgs e) {
-            VelsaVia.My.MyProject.Forms.Find.Show();
+            My.MyProject.Forms.Find.Show();
         }
 
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e) {
