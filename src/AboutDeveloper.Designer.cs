@@ -1,6 +1,4 @@
-using System;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 namespace VelsaVia {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class AboutDeveloper : System.Windows.Forms.Form {
